@@ -23,7 +23,7 @@ using UnityEngine.Networking;
 				networkManager.StartMatchMaker();
 			}
 
-			roomName = "romNam";
+			roomName ??= "romNam";
 
 		}
 
