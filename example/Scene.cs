@@ -17,10 +17,10 @@ public static class Scene
 	{
 		var body = new GameObject();
 		body.AddComponent<Rigidbody>();
-		var setup = body.AddComponent<Thing1>();
+		var setup = body.AddComponent<PlayerSetup>();
 		var player = body.AddComponent<Player>();
 		setup.isLocalPlayer = local;
-		typeof(Thing1).GetField("ctd", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(setup, new Behaviour[] { player });
+		typeof(PlayerSetup).GetField("ctd", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(setup, new Behaviour[] { player });
 		player.SendMessage("Start");
 		return player;
 	}

@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.Networking;
 
-public class Thing1 : NetworkBehaviour
+public class PlayerSetup : NetworkBehaviour
 {
     [SerializeField]
     Behaviour[] ctd;
